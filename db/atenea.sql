@@ -1,0 +1,3 @@
+CREATE DATABASE IF NOT EXISTS atenea;
+CREATE USER IF NOT EXISTS 'atenea'@'localhost' IDENTIFIED BY 'DB_PASSWORD_PLACEHOLDER';
+GRANT ALL ON atenea.* TO 'atenea'@'localhost';
